@@ -1,0 +1,4 @@
+// The engine's part: wakes the advert script, then runs three frames.
+var ad = new AdmobInterstitial();
+ad.Awake();
+for (int frame = 0; frame < 3; frame++) ad.Update();
