@@ -14,13 +14,13 @@ public class AdmobInterstitial : MonoBehaviour
 		AdmobInterstitial.s_Controller = this;
 		// The Java object is static, so another instance's Awake replaces it.
 		AdmobInterstitial.jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
-        AdmobInterstitial.jo.Call("playintads",new  object[]{AdmobInterstitial.InterUnit_Id});
+        AdmobInterstitial.jo.Call("playintads", AdmobInterstitial.InterUnit_Id);
 	}
 	
 	public virtual void Update() {
 		// Polls the plugin every frame; clearing bol_ before displaying keeps the advert from
 		// being shown again on later frames while the plugin still reports it loaded.
-		if (AdmobInterstitial.jo.Call<bool>("isInterstitialLoaded")  && this.bol_ == true) {
+		if (AdmobInterstitial.jo.Call<bool>("isInterstitialLoaded") && this.bol_) {
 			this.bol_ = false;
 			AdmobInterstitial.jo.Call("displayInterstitial");
 		}
