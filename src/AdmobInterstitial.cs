@@ -25,7 +25,4 @@ public class AdmobInterstitial : MonoBehaviour
 			AdmobInterstitial.jo.Call("displayInterstitial");
 		}
 	}
-	
-	public AdmobInterstitial() {
-	}
 }
